@@ -56,6 +56,9 @@ namespace SelriLor
 
         #endregion
 
+        private System.ComponentModel.IContainer components;
+        private PictureBox pictureBox1;
+
         private void pictureBox1_Click(object sender, EventArgs e)
         {
         }

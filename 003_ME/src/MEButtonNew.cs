@@ -1,11 +1,20 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
+using System.Runtime.InteropServices;
 
 namespace ME
 {
 	public partial class MEButtonNew : PictureBox
 	{
+		private System.ComponentModel.IContainer components;
+		private Image Image11;
+		private Image Image12;
+		private Image Image13;
+
+		[DllImport("winmm.dll")]
+		static extern bool PlaySound(string pszSound, int hmod, int fdwSound);
+
 		public MEButtonNew()
 		{
 			this.components = null;

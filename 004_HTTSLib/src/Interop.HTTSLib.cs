@@ -537,6 +537,41 @@ namespace HTTSLib {
             }
         }
 
+        event _TextToSpeechEvents_VisualEventHandler _TextToSpeechEvents_Event.Visual {
+            add { add_Visual(value); }
+            remove { remove_Visual(value); }
+        }
+
+        event _TextToSpeechEvents_SpeakEventHandler _TextToSpeechEvents_Event.SpeakEvent {
+            add { add_Speak(value); }
+            remove { remove_Speak(value); }
+        }
+
+        event _TextToSpeechEvents_SpeakingDoneEventHandler _TextToSpeechEvents_Event.SpeakingDone {
+            add { add_SpeakingDone(value); }
+            remove { remove_SpeakingDone(value); }
+        }
+
+        event _TextToSpeechEvents_SpeakingStartedEventHandler _TextToSpeechEvents_Event.SpeakingStarted {
+            add { add_SpeakingStarted(value); }
+            remove { remove_SpeakingStarted(value); }
+        }
+
+        event _TextToSpeechEvents_AttribChangedEventHandler _TextToSpeechEvents_Event.AttribChanged {
+            add { add_AttribChanged(value); }
+            remove { remove_AttribChanged(value); }
+        }
+
+        event _TextToSpeechEvents_ClickOutEventHandler _TextToSpeechEvents_Event.ClickOut {
+            add { add_ClickOut(value); }
+            remove { remove_ClickOut(value); }
+        }
+
+        event _TextToSpeechEvents_ClickInEventHandler _TextToSpeechEvents_Event.ClickIn {
+            add { add_ClickIn(value); }
+            remove { remove_ClickIn(value); }
+        }
+
         /// <summary>
         /// The cast throws InvalidCastException if the object is not a connection-point container.
         /// No connection point is looked up here; that waits for the first add.
@@ -690,6 +725,39 @@ namespace HTTSLib {
 
 
     /// <summary>
+    /// The control's events as .NET events. The runtime serves them on the COM object through the
+    /// provider named here. Speak's event is SpeakEvent, as the class also has the Speak method.
+    /// </summary>
+    [ComEventInterface(typeof(_TextToSpeechEvents), typeof(_TextToSpeechEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _TextToSpeechEvents_Event {
+        event _TextToSpeechEvents_VisualEventHandler Visual;
+
+        event _TextToSpeechEvents_SpeakEventHandler SpeakEvent;
+
+        event _TextToSpeechEvents_SpeakingDoneEventHandler SpeakingDone;
+
+        event _TextToSpeechEvents_SpeakingStartedEventHandler SpeakingStarted;
+
+        event _TextToSpeechEvents_AttribChangedEventHandler AttribChanged;
+
+        event _TextToSpeechEvents_ClickOutEventHandler ClickOut;
+
+        event _TextToSpeechEvents_ClickInEventHandler ClickIn;
+    }
+
+
+    /// <summary>
+    /// The control as a program holds it: its methods and its events.
+    /// </summary>
+    [ComImport]
+    [Guid("2398E32E-5C6E-11D1-8C65-0060081841DE")]
+    [CoClass(typeof(TextToSpeechClass))]
+    public interface TextToSpeech : ITextToSpeech, _TextToSpeechEvents_Event {
+    }
+
+
+    /// <summary>
     /// Creating this class creates the engine's COM object under this class Guid.
     /// ComSourceInterfaces takes a null-separated list of event interfaces ending in a double null.
     /// The class's events are exposed through _TextToSpeechEvents_Event.
@@ -791,5 +859,19 @@ namespace HTTSLib {
 
         [DispId(65)]
         public virtual extern int Find([MarshalAs(UnmanagedType.BStr)] string RankList);
+
+        public virtual extern event _TextToSpeechEvents_VisualEventHandler Visual;
+
+        public virtual extern event _TextToSpeechEvents_SpeakEventHandler SpeakEvent;
+
+        public virtual extern event _TextToSpeechEvents_SpeakingDoneEventHandler SpeakingDone;
+
+        public virtual extern event _TextToSpeechEvents_SpeakingStartedEventHandler SpeakingStarted;
+
+        public virtual extern event _TextToSpeechEvents_AttribChangedEventHandler AttribChanged;
+
+        public virtual extern event _TextToSpeechEvents_ClickOutEventHandler ClickOut;
+
+        public virtual extern event _TextToSpeechEvents_ClickInEventHandler ClickIn;
     }
 }
