@@ -25,7 +25,7 @@ class Example : Form
         ClientSize = new Size(320, 150);
 
         ME.MEButtonNew button = new ME.MEButtonNew { Location = new Point(10, 10), Size = new Size(80, 30) };
-        button.Image = button.Image1 = Placeholder(80, 30, Color.SteelBlue);
+        button.Image1 = Placeholder(80, 30, Color.SteelBlue);
         button.Image2 = Placeholder(80, 30, Color.LightSkyBlue);
         button.Image3 = Placeholder(80, 30, Color.Navy);
 

@@ -36,6 +36,7 @@ public class ControlTests
     {
         Image rest = new Bitmap(1, 1), hover = new Bitmap(1, 1), press = new Bitmap(1, 1);
         PointedButton button = new PointedButton { Image1 = rest, Image2 = hover, Image3 = press };
+        Assert.Same(rest, button.Image);
         button.PointerEnters();
         Assert.Same(hover, button.Image);
         button.PointerPresses();

@@ -39,6 +39,8 @@ namespace ME
 			} 
 			set 
 			{
+				if (this.Image == this.Image11)
+					this.Image = value;
 				this.Image11 = value;
 			}
 		}

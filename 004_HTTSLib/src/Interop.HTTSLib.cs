@@ -160,6 +160,9 @@ namespace HTTSLib {
             System.Threading.Monitor.Enter(this);
             try {
                 int tmp_len;
+                if ((this.m_aEventSinkHelpers == null)) {
+                    return;
+                }
                 // The count is read before RemoveAt, so a value of 1 means the list is empty once
                 // this sink is removed.
                 tmp_len = this.m_aEventSinkHelpers.Count;
@@ -225,6 +228,9 @@ namespace HTTSLib {
             System.Threading.Monitor.Enter(this);
             try {
                 int tmp_len;
+                if ((this.m_aEventSinkHelpers == null)) {
+                    return;
+                }
                 tmp_len = this.m_aEventSinkHelpers.Count;
                 int i;
                 i = 0;
@@ -282,6 +288,9 @@ namespace HTTSLib {
             System.Threading.Monitor.Enter(this);
             try {
                 int tmp_len;
+                if ((this.m_aEventSinkHelpers == null)) {
+                    return;
+                }
                 tmp_len = this.m_aEventSinkHelpers.Count;
                 int i;
                 i = 0;
@@ -339,6 +348,9 @@ namespace HTTSLib {
             System.Threading.Monitor.Enter(this);
             try {
                 int tmp_len;
+                if ((this.m_aEventSinkHelpers == null)) {
+                    return;
+                }
                 tmp_len = this.m_aEventSinkHelpers.Count;
                 int i;
                 i = 0;
@@ -396,6 +408,9 @@ namespace HTTSLib {
             System.Threading.Monitor.Enter(this);
             try {
                 int tmp_len;
+                if ((this.m_aEventSinkHelpers == null)) {
+                    return;
+                }
                 tmp_len = this.m_aEventSinkHelpers.Count;
                 int i;
                 i = 0;
@@ -453,6 +468,9 @@ namespace HTTSLib {
             System.Threading.Monitor.Enter(this);
             try {
                 int tmp_len;
+                if ((this.m_aEventSinkHelpers == null)) {
+                    return;
+                }
                 tmp_len = this.m_aEventSinkHelpers.Count;
                 int i;
                 i = 0;
@@ -510,6 +528,9 @@ namespace HTTSLib {
             System.Threading.Monitor.Enter(this);
             try {
                 int tmp_len;
+                if ((this.m_aEventSinkHelpers == null)) {
+                    return;
+                }
                 tmp_len = this.m_aEventSinkHelpers.Count;
                 int i;
                 i = 0;
@@ -580,10 +601,17 @@ namespace HTTSLib {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(container));
         }
         /// <summary>
-        /// No sink is unadvised here. Each advised handler is released only through its matching
-        /// remove method.
+        /// Unadvises every sink still advised and lets go of the connection point, as the last
+        /// remove does.
         /// </summary>
         public void Dispose() {
+            if ((this.m_ConnectionPoint != null)) {
+                foreach (_TextToSpeechEvents_SinkHelper tmp_sinkHelper in this.m_aEventSinkHelpers) {
+                    this.m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
+                }
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+            }
             System.GC.SuppressFinalize(this);
         }
     }
