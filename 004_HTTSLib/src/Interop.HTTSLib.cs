@@ -25,17 +25,17 @@ namespace HTTSLib {
         /// All eleven values are passed to the handler unchanged and in the order the engine sends
         /// them.
         /// </summary>
-        public void Visual(short a, short b, int c, short d, short e, short f, short g, short h, 
-                short i, short j, short k) {
+        public void Visual(short phoneme, short enginePhoneme, int hints, short mouthHeight, short bMouthWidth, short bMouthUpturn, short bJawOpen, short teethUpperVisible, 
+                short teethLowerVisible, short tonguePosn, short lipTension) {
             if ((m_VisualDelegate != null)) {
-                m_VisualDelegate(a, b, c, d, e, f, 
-                        g, h, i, j, k);
+                m_VisualDelegate(phoneme, enginePhoneme, hints, mouthHeight, bMouthWidth, bMouthUpturn, 
+                        bJawOpen, teethUpperVisible, teethLowerVisible, tonguePosn, lipTension);
             }
         }
 
-        public void Speak(string a, string b, int c) {
+        public void Speak(string text, string app, int thetype) {
             if ((m_SpeakDelegate != null)) {
-                m_SpeakDelegate(a, b, c);
+                m_SpeakDelegate(text, app, thetype);
             }
         }
 
@@ -51,21 +51,21 @@ namespace HTTSLib {
             }
         }
 
-        public void AttribChanged(int a) {
+        public void AttribChanged(int attrib) {
             if ((m_AttribChangedDelegate != null)) {
-                m_AttribChangedDelegate(a);
+                m_AttribChangedDelegate(attrib);
             }
         }
 
-        public void ClickOut(int a, int b) {
+        public void ClickOut(int x, int y) {
             if ((m_ClickOutDelegate != null)) {
-                m_ClickOutDelegate(a, b);
+                m_ClickOutDelegate(x, y);
             }
         }
 
-        public void ClickIn(int a, int b) {
+        public void ClickIn(int x, int y) {
             if ((m_ClickInDelegate != null)) {
-                m_ClickInDelegate(a, b);
+                m_ClickInDelegate(x, y);
             }
         }
 
