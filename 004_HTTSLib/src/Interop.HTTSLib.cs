@@ -103,17 +103,11 @@ namespace HTTSLib {
         /// this provider advises on the connection point found here.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.UCOMIConnectionPoint tmp_ConnectionPoint;
-            tmp_ConnectionPoint = null;
             System.Guid tmp_g;
-            byte[] tmp_byteGuid;
-            // The Guid built from these 16 bytes is the interface id passed to
-            // FindConnectionPoint. If the container has no connection point for it, the call
-            // throws and no sink can be added.
-            tmp_byteGuid = new System.Byte[16]{49, 227, 152, 35, 110, 92, 209, 17, 140, 101, 0, 96, 8, 24, 65, 222};
-            tmp_g = new System.Guid(tmp_byteGuid);
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp_g, out tmp_ConnectionPoint);
-            m_ConnectionPoint = tmp_ConnectionPoint;
+            // The event interface's Guid is the interface id passed to FindConnectionPoint. If the
+            // container has no connection point for it, the call throws and no sink can be added.
+            tmp_g = typeof(_TextToSpeechEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmp_g, out m_ConnectionPoint);
             // A new list is created each time, so sinks from before a reset are never carried
             // over.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
