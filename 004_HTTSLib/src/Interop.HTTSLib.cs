@@ -127,14 +127,12 @@ namespace HTTSLib {
                 }
 
                 _TextToSpeechEvents_SinkHelper tmp_sinkHelper;
-                int tmp_dwCookie;
                 tmp_sinkHelper = new _TextToSpeechEvents_SinkHelper();
                 // Advise runs before the delegate is stored and before the sink is listed. If
                 // Advise throws, nothing is recorded. An event arriving before the delegate is set
-                // meets the sink's null check and is dropped.
-                this.m_ConnectionPoint.Advise(tmp_sinkHelper, out tmp_dwCookie);
-                // Stored so the matching remove can Unadvise this exact sink.
-                tmp_sinkHelper.m_dwCookie = tmp_dwCookie;
+                // meets the sink's null check and is dropped. The cookie is stored in the sink, so
+                // the matching remove can Unadvise this exact sink.
+                this.m_ConnectionPoint.Advise(tmp_sinkHelper, out tmp_sinkHelper.m_dwCookie);
                 tmp_sinkHelper.m_VisualDelegate = handler;
                 // The list holds sinks for every event kind, so remove methods must check their
                 // own delegate field to match.
@@ -203,10 +201,8 @@ namespace HTTSLib {
                 }
 
                 _TextToSpeechEvents_SinkHelper tmp_sinkHelper;
-                int tmp_dwCookie;
                 tmp_sinkHelper = new _TextToSpeechEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(tmp_sinkHelper, out tmp_dwCookie);
-                tmp_sinkHelper.m_dwCookie = tmp_dwCookie;
+                this.m_ConnectionPoint.Advise(tmp_sinkHelper, out tmp_sinkHelper.m_dwCookie);
                 tmp_sinkHelper.m_SpeakDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmp_sinkHelper);
             }
@@ -263,10 +259,8 @@ namespace HTTSLib {
                 }
 
                 _TextToSpeechEvents_SinkHelper tmp_sinkHelper;
-                int tmp_dwCookie;
                 tmp_sinkHelper = new _TextToSpeechEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(tmp_sinkHelper, out tmp_dwCookie);
-                tmp_sinkHelper.m_dwCookie = tmp_dwCookie;
+                this.m_ConnectionPoint.Advise(tmp_sinkHelper, out tmp_sinkHelper.m_dwCookie);
                 tmp_sinkHelper.m_SpeakingDoneDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmp_sinkHelper);
             }
@@ -323,10 +317,8 @@ namespace HTTSLib {
                 }
 
                 _TextToSpeechEvents_SinkHelper tmp_sinkHelper;
-                int tmp_dwCookie;
                 tmp_sinkHelper = new _TextToSpeechEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(tmp_sinkHelper, out tmp_dwCookie);
-                tmp_sinkHelper.m_dwCookie = tmp_dwCookie;
+                this.m_ConnectionPoint.Advise(tmp_sinkHelper, out tmp_sinkHelper.m_dwCookie);
                 tmp_sinkHelper.m_SpeakingStartedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmp_sinkHelper);
             }
@@ -383,10 +375,8 @@ namespace HTTSLib {
                 }
 
                 _TextToSpeechEvents_SinkHelper tmp_sinkHelper;
-                int tmp_dwCookie;
                 tmp_sinkHelper = new _TextToSpeechEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(tmp_sinkHelper, out tmp_dwCookie);
-                tmp_sinkHelper.m_dwCookie = tmp_dwCookie;
+                this.m_ConnectionPoint.Advise(tmp_sinkHelper, out tmp_sinkHelper.m_dwCookie);
                 tmp_sinkHelper.m_AttribChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmp_sinkHelper);
             }
@@ -443,10 +433,8 @@ namespace HTTSLib {
                 }
 
                 _TextToSpeechEvents_SinkHelper tmp_sinkHelper;
-                int tmp_dwCookie;
                 tmp_sinkHelper = new _TextToSpeechEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(tmp_sinkHelper, out tmp_dwCookie);
-                tmp_sinkHelper.m_dwCookie = tmp_dwCookie;
+                this.m_ConnectionPoint.Advise(tmp_sinkHelper, out tmp_sinkHelper.m_dwCookie);
                 tmp_sinkHelper.m_ClickOutDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmp_sinkHelper);
             }
@@ -503,10 +491,8 @@ namespace HTTSLib {
                 }
 
                 _TextToSpeechEvents_SinkHelper tmp_sinkHelper;
-                int tmp_dwCookie;
                 tmp_sinkHelper = new _TextToSpeechEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(tmp_sinkHelper, out tmp_dwCookie);
-                tmp_sinkHelper.m_dwCookie = tmp_dwCookie;
+                this.m_ConnectionPoint.Advise(tmp_sinkHelper, out tmp_sinkHelper.m_dwCookie);
                 tmp_sinkHelper.m_ClickInDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmp_sinkHelper);
             }
